@@ -25,11 +25,7 @@ public class RotateObjects : UnityEngine.MonoBehaviour
         {
             // Scaling by deltaTime keeps speed frame-rate independent: 160 at 0.02 s per frame
             // adds 3.2 degrees.
-            float angleX = this.transform.eulerAngles.x + (this.rotationSpeed * UnityEngine.Time.deltaTime);
-            // eulerAngles returns a copy, so the edited vector must be assigned back.
-            UnityEngine.Vector3 eulerX = this.transform.eulerAngles;
-            eulerX.x = angleX;
-            this.transform.eulerAngles = eulerX;
+            this.transform.Rotate(this.rotationSpeed * UnityEngine.Time.deltaTime, 0, 0, UnityEngine.Space.World);
         }
         if ((angle == "Y"))
         {

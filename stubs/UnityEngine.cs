@@ -15,7 +15,19 @@ namespace UnityEngine
         public T GetComponent<T>() where T : Component => gameObject.components.OfType<T>().FirstOrDefault();
     }
 
-    public class Transform : Component { public Vector3 eulerAngles; }
+    public enum Space { World }
+
+    public class Transform : Component
+    {
+        public Vector3 eulerAngles;
+
+        public void Rotate(float x, float y, float z, Space relativeTo)
+        {
+            eulerAngles.x += x;
+            eulerAngles.y += y;
+            eulerAngles.z += z;
+        }
+    }
 
     public class MonoBehaviour : Component { }
 

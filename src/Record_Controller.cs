@@ -16,8 +16,4 @@ public class Record_Controller : MonoBehaviour
 	public virtual void Main()
 	{
 	}
-
-	static Record_Controller()
-	{
-	}
 }
